@@ -3,6 +3,13 @@ using System;
 namespace WeldeVia.Definitions.Kanzlei
 {
   /// <summary>
+  /// WeldeVia - gemeinsames Basisinterface der Kanzlei-Auswerter
+  /// </summary>
+  public interface IKanzlei
+  {
+  }
+
+  /// <summary>
   /// WeldeVia - Basisinterface für BS-Kanzlei
   /// </summary>
   public interface IKanzleiBasis : IKanzlei, IDisposable

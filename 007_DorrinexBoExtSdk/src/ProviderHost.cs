@@ -1,5 +1,3 @@
-namespace Dorrinex.BoExt.Sdk;
-
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -9,6 +7,9 @@ using Google.Protobuf.Reflection;
 using Google.Protobuf.WellKnownTypes;
 
 using V1 = Dorrinex.BoExt.Sdk.V1;
+using Type = System.Type;
+
+namespace Dorrinex.BoExt.Sdk;
 
 /// <summary>
 /// Baut aus mit <c>[QuerySource]</c>/<c>[QueryOperation]</c> markierten Providern die beiden

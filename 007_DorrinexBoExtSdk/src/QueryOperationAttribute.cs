@@ -1,7 +1,7 @@
-namespace Dorrinex.BoExt.Sdk;
-
 using System;
 using V1 = Dorrinex.BoExt.Sdk.V1;
+
+namespace Dorrinex.BoExt.Sdk;
 
 /// <summary>
 /// Markiert eine Operation im Query-Vertrag. Name, OperationKind und SupportsPaging landen im

@@ -1,0 +1,25 @@
+using System;
+using System.Linq;
+
+namespace Examples
+{
+    /// <summary>
+    /// Starts one part's example: <c>Examples.exe &lt;part&gt; [input…]</c>.
+    /// </summary>
+    internal static class Program
+    {
+        private static int Main(string[] args)
+        {
+            string part = args.FirstOrDefault();
+            string[] input = args.Skip(1).ToArray();
+            switch (part)
+            {
+                case "definitions": return DefinitionsExample.Run(input);
+                case "boext": return BoExtExample.Run(input);
+                default:
+                    Console.Error.WriteLine("Aufruf: Examples.exe <definitions|boext> [Eingaben…]");
+                    return 2;
+            }
+        }
+    }
+}
