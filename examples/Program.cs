@@ -16,8 +16,10 @@ namespace Examples
             {
                 case "definitions": return DefinitionsExample.Run(input);
                 case "boext": return BoExtExample.Run(input);
+                case "kanzlei": return KanzleiExample.Run(input);
+                case "datawarehouse": return DataWarehouseExample.Run(input);
                 default:
-                    Console.Error.WriteLine("Aufruf: Examples.exe <definitions|boext> [Eingaben…]");
+                    Console.Error.WriteLine("Aufruf: Examples.exe <definitions|boext|kanzlei|datawarehouse> [Eingaben…]");
                     return 2;
             }
         }
