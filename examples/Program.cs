@@ -14,12 +14,13 @@ namespace Examples
             string[] input = args.Skip(1).ToArray();
             switch (part)
             {
+                case "playbook": return PlaybookExample.Run(input);
                 case "definitions": return DefinitionsExample.Run(input);
                 case "boext": return BoExtExample.Run(input);
                 case "kanzlei": return KanzleiExample.Run(input);
                 case "datawarehouse": return DataWarehouseExample.Run(input);
                 default:
-                    Console.Error.WriteLine("Aufruf: Examples.exe <definitions|boext|kanzlei|datawarehouse> [Eingaben…]");
+                    Console.Error.WriteLine("Aufruf: Examples.exe <playbook|definitions|boext|kanzlei|datawarehouse> [Eingaben…]");
                     return 2;
             }
         }
