@@ -19,8 +19,9 @@ namespace Examples
                 case "boext": return BoExtExample.Run(input);
                 case "kanzlei": return KanzleiExample.Run(input);
                 case "datawarehouse": return DataWarehouseExample.Run(input);
+                case "bridge": return BridgeExample.Run(input);
                 default:
-                    Console.Error.WriteLine("Aufruf: Examples.exe <playbook|definitions|boext|kanzlei|datawarehouse> [Eingaben…]");
+                    Console.Error.WriteLine("Aufruf: Examples.exe <playbook|definitions|boext|kanzlei|datawarehouse|bridge> [Eingaben…]");
                     return 2;
             }
         }
