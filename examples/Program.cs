@@ -20,8 +20,9 @@ namespace Examples
                 case "kanzlei": return KanzleiExample.Run(input);
                 case "datawarehouse": return DataWarehouseExample.Run(input);
                 case "bridge": return BridgeExample.Run(input);
+                case "scheduler": return SchedulerExample.Run(input);
                 default:
-                    Console.Error.WriteLine("Aufruf: Examples.exe <playbook|definitions|boext|kanzlei|datawarehouse|bridge> [Eingaben…]");
+                    Console.Error.WriteLine("Aufruf: Examples.exe <playbook|definitions|boext|kanzlei|datawarehouse|bridge|scheduler> [Eingaben…]");
                     return 2;
             }
         }
