@@ -23,9 +23,9 @@ namespace Common.Business.ReWe.ExportTool
     /// <summary>The CSV files both exports write.</summary>
     internal static class ExportFiles
     {
-        private static string Betrag(decimal betrag) => betrag.ToString("0.00", CultureInfo.InvariantCulture);
+        public static string Betrag(decimal betrag) => betrag.ToString("0.00", CultureInfo.InvariantCulture);
 
-        private static void Write(string path, string header, IEnumerable<string> lines) =>
+        public static void Write(string path, string header, IEnumerable<string> lines) =>
             File.WriteAllLines(path, new[] { header }.Concat(lines));
 
         public static void Konten(string path, IEnumerable<Konto> konten) =>
@@ -134,7 +134,7 @@ namespace Common.Business.ReWe.ExportTool
             {
                 return false;
             }
-            File.WriteAllLines(fileName, new[] { "Kostenstelle;Bezeichnung" }.Concat(_project.Kostenstellen.Select(k => $"{k.Nummer};{k.Bezeichnung}")));
+            ExportFiles.Write(fileName, "Kostenstelle;Bezeichnung", _project.Kostenstellen.Select(k => $"{k.Nummer};{k.Bezeichnung}"));
             return true;
         }
 
@@ -181,8 +181,8 @@ namespace Common.Business.ReWe.ExportTool
                     Saldo(salden, b.Gegenkonto, perioden)[periode] -= b.Betrag;
                 }
                 string file = ExportTool.GetFileNameWithPatternAndExtension(folder, $"bwa_{wj.Beginn:yyyy}", "csv");
-                File.WriteAllLines(file, new[] { "Konto;" + string.Join(";", Enumerable.Range(1, perioden)) }
-                    .Concat(salden.Select(s => s.Key + ";" + string.Join(";", s.Value.Select(v => v.ToString("0.00", CultureInfo.InvariantCulture))))));
+                ExportFiles.Write(file, "Konto;" + string.Join(";", Enumerable.Range(1, perioden)),
+                    salden.Select(s => s.Key + ";" + string.Join(";", s.Value.Select(ExportFiles.Betrag))));
                 files.Add(file);
             }
             return files;
