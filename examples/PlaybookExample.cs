@@ -74,6 +74,11 @@ namespace Examples
                     Console.WriteLine($"InvalidOperationException: {ex.Message}");
                     return 1;
                 }
+                catch (ArgumentException ex)
+                {
+                    Console.WriteLine($"ArgumentException: {ex.Message}");
+                    return 1;
+                }
             }
             return 0;
         }
