@@ -3,8 +3,14 @@
 /// reply buffer with BoExtFree.
 /// </summary>
 internal partial class Module1 {
+    private static Dorrinex.BoExt.Sdk.ProviderHost boExtProviderHost;
+
+    /// <summary>
+    /// The bundle is built on the first call and kept: the providers hold no state and the host
+    /// does not change after For.
+    /// </summary>
     internal static Dorrinex.BoExt.Sdk.ProviderHost BoExtProviderHost() {
-        return Dorrinex.BoExt.Sdk.ProviderHost.For(
+        return boExtProviderHost ??= Dorrinex.BoExt.Sdk.ProviderHost.For(
             CreateKanzleiAuftraege(), CreateKanzleiDokumentTypen(), CreateKanzleiFreigaben(), CreateKanzleiLeistungen(),
             CreateKanzleiMusterauftraege(), CreateKanzleiPlanung(), CreateKanzleiPostbuch(), CreateKanzleiPosteingang(),
             CreateKanzleiRechnungen(), CreateKanzleiRechnungsRegister(), CreateKanzleiStammdaten(), CreateKanzleiSteuern(),
