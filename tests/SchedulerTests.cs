@@ -19,7 +19,7 @@ namespace Tests
         private static readonly Guid Organization = new Guid("6f9619ff-8b86-d011-b42d-00c04fc964ff");
         private readonly string _folder = Path.Combine(Path.GetTempPath(), "sdn-" + Guid.NewGuid().ToString("N"));
         private readonly FibuProject _project = new FibuProject();
-        private readonly BOLibrary _library;
+        private BOLibrary _library;
 
         public SchedulerTests()
         {
@@ -130,6 +130,13 @@ namespace Tests
             Assert.Equal(new[] { "accounting_firmendaten.csv" }, ZipEntries());
             Assert.DoesNotContain(_project.SyncStates, s => s.Partner == SynchronizationPartner.SmartBox);
             Assert.False(firmendaten.ReweParameter.ZbrOnBoardingKonten);
+
+            var ado = new BOLibrary(_library.RootPath, Implementierung.ADO);
+            ado.Mandanten.AddRange(_library.Mandanten);
+            ado.Auftraege.AddRange(_library.Auftraege);
+            _library = ado;
+            Assert.Empty(Run("Mandant=1", "Firmendaten", "SdnTargetSmartBox").Errors);
+            Assert.Equal("Dorrinex", Description().Element("UserData").Element("userdata").Element("OnPremisePlatform").Value);
         }
 
         [Fact]

@@ -1602,8 +1602,11 @@ namespace Common.App.ReWe.SDNDatenExport
                 TryGetProperty("OnPremiseInstallationType", out onPremiseInstallationTypeActionProperty);
                 ReweActionProperty onPremiseInstallationTypeReweActionProperty = ConvertActionProperties(onPremiseInstallationTypeActionProperty);
                 // Enum.TryParse writes its out value even on failure. An unrecognized text
-                // therefore leaves the enum's zero value, not the nurAkte set above.
-                Enum.TryParse(onPremiseInstallationTypeReweActionProperty.Value, out installationType);
+                // therefore leaves the enum's zero value; a missing property keeps the nurAkte set above.
+                if (onPremiseInstallationTypeReweActionProperty != null)
+                {
+                    Enum.TryParse(onPremiseInstallationTypeReweActionProperty.Value, out installationType);
+                }
             }
             else
             {
