@@ -160,18 +160,18 @@ namespace Tests
         public void ActivityReportQueryGroupsTheRowTypesOfTheFilter()
         {
             var ohneFilter = new TaetigkeitsberichtsZeileQuery();
-            var keinFlag = new i.LeistungsFilter();
+            var keinFlag = new LeistungsFilter();
             Module1.InitTaetigkeitsberichtsZeileQuery(&ohneFilter, &keinFlag);
             Assert.Equal(new[] { "typ 0 op 1", "zahl 0 op 4" }, Module1.PtQuerySchritte(&ohneFilter.Query));
 
             var mitFlags = new TaetigkeitsberichtsZeileQuery();
-            var ersterUndDritter = new i.LeistungsFilter { Flag1 = 1, Flag3 = 1 };
+            var ersterUndDritter = new LeistungsFilter { Flag1 = 1, Flag3 = 1 };
             Module1.InitTaetigkeitsberichtsZeileQuery(&mitFlags, &ersterUndDritter);
             Assert.Equal(new[] { "(", "typ 0 op 1", "zahl 0 op 4", "verknuepfung 2", "typ 1 op 1", "verknuepfung 2", "typ 3 op 1", ")" },
                 Module1.PtQuerySchritte(&mitFlags.Query));
 
             var nurZweiter = new TaetigkeitsberichtsZeileQuery();
-            var zweiter = new i.LeistungsFilter { Flag2 = 1 };
+            var zweiter = new LeistungsFilter { Flag2 = 1 };
             Module1.InitTaetigkeitsberichtsZeileQuery(&nurZweiter, &zweiter);
             Assert.Equal(new[] { "(", "typ 0 op 1", "zahl 0 op 4", "verknuepfung 2", "typ 2 op 1", ")" }, Module1.PtQuerySchritte(&nurZweiter.Query));
         }

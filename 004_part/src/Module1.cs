@@ -3,7 +3,7 @@
 internal partial class Module1 {
     internal static unsafe string PtStringToString(PtString* s) {
         // A null character pointer maps to an empty string rather than null.
-        sbyte* chars = vx(s);
+        sbyte* chars = PtStringGetChars(s);
         string text;
         if (chars != null) {
             text = new string(chars);
@@ -19,11 +19,11 @@ internal partial class Module1 {
     /// </summary>
     internal static unsafe Google.Protobuf.ByteString PtBlobToByteString(PtBlob* blob) {
         byte[] buffer;
-        int length = yd(blob);
+        int length = PtBlobGetLength(blob);
         if (length <= 0) {
             return Google.Protobuf.ByteString.Empty;
         }
-        sbyte* data = ye(blob, 0, 1);
+        sbyte* data = PtBlobGetData(blob, 0, 1);
         if (data == null) {
             return Google.Protobuf.ByteString.Empty;
         }
@@ -90,30 +90,30 @@ internal partial class Module1 {
     /// The first three bytes of the filter are flags. Each set flag adds one more row type (1, 2 or
     /// 3) to the base type 0 condition.
     /// </summary>
-    internal static unsafe void InitTaetigkeitsberichtsZeileQuery(TaetigkeitsberichtsZeileQuery* aQuery, i.LeistungsFilter* filter) {
+    internal static unsafe void InitTaetigkeitsberichtsZeileQuery(TaetigkeitsberichtsZeileQuery* aQuery, LeistungsFilter* filter) {
         byte* flags = (byte*)filter;
         bool grouped = flags[0] != 0 || flags[1] != 0 || flags[2] != 0;
-        // aax and aay are called as a pair, and only when at least one flag is set, so the added
-        // conditions sit between them.
+        // PtQueryBeginGroup and PtQueryEndGroup are called as a pair, and only when at least one
+        // flag is set, so the added conditions sit between them.
         if (grouped) {
-            aax((PtQuery*)aQuery);
+            PtQueryBeginGroup((PtQuery*)aQuery);
         }
-        zt(aQuery, (TAETIGKEITSBRZ_TYPE)0, 1);
-        zv(aQuery, 0f, 4);
+        TaetigkeitsberichtsZeileQueryAddType(aQuery, (TAETIGKEITSBRZ_TYPE)0, 1);
+        TaetigkeitsberichtsZeileQueryAddValue(aQuery, 0f, 4);
         if (flags[0] != 0) {
-            aaw((PtQuery*)aQuery, 2);
-            zt(aQuery, (TAETIGKEITSBRZ_TYPE)1, 1);
+            PtQueryAddOperator((PtQuery*)aQuery, 2);
+            TaetigkeitsberichtsZeileQueryAddType(aQuery, (TAETIGKEITSBRZ_TYPE)1, 1);
         }
         if (flags[1] != 0) {
-            aaw((PtQuery*)aQuery, 2);
-            zt(aQuery, (TAETIGKEITSBRZ_TYPE)2, 1);
+            PtQueryAddOperator((PtQuery*)aQuery, 2);
+            TaetigkeitsberichtsZeileQueryAddType(aQuery, (TAETIGKEITSBRZ_TYPE)2, 1);
         }
         if (flags[2] != 0) {
-            aaw((PtQuery*)aQuery, 2);
-            zt(aQuery, (TAETIGKEITSBRZ_TYPE)3, 1);
+            PtQueryAddOperator((PtQuery*)aQuery, 2);
+            TaetigkeitsberichtsZeileQueryAddType(aQuery, (TAETIGKEITSBRZ_TYPE)3, 1);
         }
         if (grouped) {
-            aay((PtQuery*)aQuery);
+            PtQueryEndGroup((PtQuery*)aQuery);
         }
     }
 
@@ -311,14 +311,14 @@ internal partial class Module1 {
         // Only bit 0 of the 16-bit word at offset 84 marks the note as empty.
         notiz.IstLeer = (*(ushort*)(raw + 84) & 1) != 0;
         notiz.Rtf = PtBlobToByteString((PtBlob*)(raw + 164));
-        chars = vx((PtString*)(raw + 88));
+        chars = PtStringGetChars((PtString*)(raw + 88));
         if (chars != null) {
             text = new string(chars);
         } else {
             text = string.Empty;
         }
         notiz.Text = text;
-        System.Collections.Generic.List<string> verweise = kt((PtStringCSet*)(raw + 228));
+        System.Collections.Generic.List<string> verweise = PtStringCSetToList((PtStringCSet*)(raw + 228));
         notiz.Verweise.AddRange(verweise);
         return notiz;
     }
@@ -398,7 +398,7 @@ internal partial class Module1 {
 
     /// <summary>
     /// A null payload writes a null pointer with length 0 and still reports success (0). Otherwise
-    /// the bytes are copied into a buffer from alg, which is handed out through *out and not
+    /// the bytes are copied into a buffer from malloc, which is handed out through *out and not
     /// released here.
     /// </summary>
     internal static unsafe int BoExtEmit(byte[] payload, byte** @out, int* outLen) {
@@ -407,7 +407,7 @@ internal partial class Module1 {
             *outLen = 0;
             return 0;
         }
-        byte* buffer = (byte*)alg((uint)payload.Length);
+        byte* buffer = (byte*)malloc((uint)payload.Length);
         System.IntPtr target = new System.IntPtr((void*)buffer);
         System.Runtime.InteropServices.Marshal.Copy(payload, 0, target, payload.Length);
         *@out = buffer;
@@ -531,6 +531,6 @@ internal partial class Module1 {
     }
 
     internal static unsafe void BoExtFree(byte* p) {
-        yn((void*)p);
+        free((void*)p);
     }
 }

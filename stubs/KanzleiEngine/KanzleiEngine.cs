@@ -54,14 +54,11 @@ internal struct Notiz
     [FieldOffset(228)] public PtStringCSet Verweise;
 }
 
-internal static class i
+internal struct LeistungsFilter
 {
-    internal struct LeistungsFilter
-    {
-        public byte Flag1;
-        public byte Flag2;
-        public byte Flag3;
-    }
+    public byte Flag1;
+    public byte Flag2;
+    public byte Flag3;
 }
 
 internal enum AbrechnungsStatus
@@ -105,35 +102,35 @@ internal partial class Module1
 
     private static readonly Dictionary<string, IntPtr[]> Positionen = new Dictionary<string, IntPtr[]>();
 
-    internal static unsafe void* alg(uint size) => (void*)Marshal.AllocHGlobal((int)size);
+    internal static unsafe void* malloc(uint size) => (void*)Marshal.AllocHGlobal((int)size);
 
-    internal static unsafe void yn(void* p) => Marshal.FreeHGlobal((IntPtr)p);
+    internal static unsafe void free(void* p) => Marshal.FreeHGlobal((IntPtr)p);
 
-    internal static unsafe sbyte* vx(PtString* s) => s->Chars;
+    internal static unsafe sbyte* PtStringGetChars(PtString* s) => s->Chars;
 
-    internal static unsafe int yd(PtBlob* blob) => blob->Length;
+    internal static unsafe int PtBlobGetLength(PtBlob* blob) => blob->Length;
 
-    internal static unsafe sbyte* ye(PtBlob* blob, int start, int flags) => blob->Data == null ? null : (sbyte*)(blob->Data + start);
+    internal static unsafe sbyte* PtBlobGetData(PtBlob* blob, int start, int flags) => blob->Data == null ? null : (sbyte*)(blob->Data + start);
 
-    internal static unsafe List<string> kt(PtStringCSet* set)
+    internal static unsafe List<string> PtStringCSetToList(PtStringCSet* set)
     {
         var strings = new List<string>();
         for (int n = 0; n < set->Count; n++)
         {
-            strings.Add(new string(vx(set->Items + n)));
+            strings.Add(new string(PtStringGetChars(set->Items + n)));
         }
         return strings;
     }
 
-    internal static unsafe void aax(PtQuery* q) => Schritt(q, SchrittKlammerAuf, 0, 0);
+    internal static unsafe void PtQueryBeginGroup(PtQuery* q) => Schritt(q, SchrittKlammerAuf, 0, 0);
 
-    internal static unsafe void aay(PtQuery* q) => Schritt(q, SchrittKlammerZu, 0, 0);
+    internal static unsafe void PtQueryEndGroup(PtQuery* q) => Schritt(q, SchrittKlammerZu, 0, 0);
 
-    internal static unsafe void aaw(PtQuery* q, int op) => Schritt(q, SchrittVerknuepfung, 0, op);
+    internal static unsafe void PtQueryAddOperator(PtQuery* q, int op) => Schritt(q, SchrittVerknuepfung, 0, op);
 
-    internal static unsafe void zt(TaetigkeitsberichtsZeileQuery* q, TAETIGKEITSBRZ_TYPE typ, int op) => Schritt(&q->Query, SchrittTyp, (float)typ, op);
+    internal static unsafe void TaetigkeitsberichtsZeileQueryAddType(TaetigkeitsberichtsZeileQuery* q, TAETIGKEITSBRZ_TYPE typ, int op) => Schritt(&q->Query, SchrittTyp, (float)typ, op);
 
-    internal static unsafe void zv(TaetigkeitsberichtsZeileQuery* q, float wert, int op) => Schritt(&q->Query, SchrittZahl, wert, op);
+    internal static unsafe void TaetigkeitsberichtsZeileQueryAddValue(TaetigkeitsberichtsZeileQuery* q, float wert, int op) => Schritt(&q->Query, SchrittZahl, wert, op);
 
     private static unsafe void Schritt(PtQuery* q, int art, float wert, int op)
     {
@@ -168,7 +165,7 @@ internal partial class Module1
     internal static unsafe void PtStringSetzen(PtString* s, string text)
     {
         byte[] bytes = Encoding.Default.GetBytes(text);
-        s->Chars = (sbyte*)alg((uint)bytes.Length + 1);
+        s->Chars = (sbyte*)malloc((uint)bytes.Length + 1);
         Marshal.Copy(bytes, 0, (IntPtr)s->Chars, bytes.Length);
         s->Chars[bytes.Length] = 0;
     }
@@ -176,19 +173,19 @@ internal partial class Module1
     internal static unsafe void PtBlobSetzen(PtBlob* blob, byte[] data)
     {
         blob->Length = data.Length;
-        blob->Data = (byte*)alg((uint)data.Length);
+        blob->Data = (byte*)malloc((uint)data.Length);
         Marshal.Copy(data, 0, (IntPtr)blob->Data, data.Length);
     }
 
     internal static unsafe Notiz* NotizAnlegen(string text, bool leer, byte[] rtf, params string[] verweise)
     {
-        var notiz = (Notiz*)alg((uint)sizeof(Notiz));
+        var notiz = (Notiz*)malloc((uint)sizeof(Notiz));
         *notiz = default(Notiz);
         notiz->Flags = (ushort)(leer ? 1 : 0);
         PtStringSetzen(&notiz->Text, text);
         PtBlobSetzen(&notiz->Rtf, rtf);
         notiz->Verweise.Count = verweise.Length;
-        notiz->Verweise.Items = (PtString*)alg((uint)(sizeof(PtString) * verweise.Length));
+        notiz->Verweise.Items = (PtString*)malloc((uint)(sizeof(PtString) * verweise.Length));
         for (int n = 0; n < verweise.Length; n++)
         {
             PtStringSetzen(notiz->Verweise.Items + n, verweise[n]);
