@@ -42,7 +42,7 @@ internal partial class Module1 {
                 return BoExtFailUnlicensedExecute(projectKey, @out, outLen);
             }
             byte[] requestBytes = new byte[requestLen];
-            System.Runtime.InteropServices.Marshal.Copy(new System.IntPtr((void*)request), requestBytes, 0, requestLen);
+            System.Runtime.InteropServices.Marshal.Copy(new System.IntPtr(request), requestBytes, 0, requestLen);
             return BoExtEmit(BoExtProviderHost().Execute(requestBytes), @out, outLen);
         } catch (System.Exception ex) {
             return BoExtFailExecute(ex, @out, outLen);

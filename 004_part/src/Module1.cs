@@ -18,7 +18,6 @@ internal partial class Module1 {
     /// are copied out, so the result does not refer to native memory.
     /// </summary>
     internal static unsafe Google.Protobuf.ByteString PtBlobToByteString(PtBlob* blob) {
-        byte[] buffer;
         int length = PtBlobGetLength(blob);
         if (length <= 0) {
             return Google.Protobuf.ByteString.Empty;
@@ -27,9 +26,8 @@ internal partial class Module1 {
         if (data == null) {
             return Google.Protobuf.ByteString.Empty;
         }
-        buffer = new byte[length];
-        System.IntPtr source = new System.IntPtr((void*)data);
-        System.Runtime.InteropServices.Marshal.Copy(source, buffer, 0, length);
+        byte[] buffer = new byte[length];
+        System.Runtime.InteropServices.Marshal.Copy(new System.IntPtr(data), buffer, 0, length);
         return Google.Protobuf.ByteString.CopyFrom(buffer, 0, buffer.Length);
     }
 
@@ -51,9 +49,7 @@ internal partial class Module1 {
     /// </summary>
     internal static unsafe string PtTimeToString(PtTime* t) {
         sbyte* parts = (sbyte*)t;
-        object minute = (int)parts[1];
-        object hour = (int)parts[0];
-        return string.Format("{0:00}:{1:00}", hour, minute);
+        return string.Format("{0:00}:{1:00}", parts[0], parts[1]);
     }
 
     /// <summary>
@@ -408,8 +404,7 @@ internal partial class Module1 {
             return 0;
         }
         byte* buffer = (byte*)malloc((uint)payload.Length);
-        System.IntPtr target = new System.IntPtr((void*)buffer);
-        System.Runtime.InteropServices.Marshal.Copy(payload, 0, target, payload.Length);
+        System.Runtime.InteropServices.Marshal.Copy(payload, 0, new System.IntPtr(buffer), payload.Length);
         *@out = buffer;
         *outLen = payload.Length;
         return 0;
@@ -420,14 +415,12 @@ internal partial class Module1 {
     /// gives a zero-length array without creating a stream.
     /// </summary>
     internal static byte[] BoExtToBytes(Google.Protobuf.IMessage msg) {
-        byte[] buffer;
-        Google.Protobuf.CodedOutputStream stream;
         int size = msg.CalculateSize();
-        buffer = new byte[size];
+        byte[] buffer = new byte[size];
         if (size == 0) {
             return buffer;
         }
-        stream = new Google.Protobuf.CodedOutputStream(buffer);
+        Google.Protobuf.CodedOutputStream stream = new Google.Protobuf.CodedOutputStream(buffer);
         msg.WriteTo(stream);
         stream.CheckNoSpaceLeft();
         return buffer;
@@ -441,9 +434,8 @@ internal partial class Module1 {
     }
 
     internal static byte[] BoExtExecuteFailureBytes(System.Exception ex) {
-        Dorrinex.BoExt.Sdk.V1.QueryError error;
         Dorrinex.BoExt.Sdk.V1.ExecuteResponse response = new Dorrinex.BoExt.Sdk.V1.ExecuteResponse();
-        error = new Dorrinex.BoExt.Sdk.V1.QueryError();
+        Dorrinex.BoExt.Sdk.V1.QueryError error = new Dorrinex.BoExt.Sdk.V1.QueryError();
         error.Code = "INTERNAL";
         error.Message = BoExtClientExceptionMessage(ex);
         response.Error = error;
@@ -487,8 +479,7 @@ internal partial class Module1 {
         } else {
             key = string.Empty;
         }
-        string suffix = "'.";
-        return string.Concat("Keine DORRINEX-Lizenz fuer das Projekt '" + key, suffix);
+        return "Keine DORRINEX-Lizenz fuer das Projekt '" + key + "'.";
     }
 
     internal static unsafe byte[] BoExtUnlicensedQueryErrorBytes(sbyte* projectKey) {
@@ -499,9 +490,8 @@ internal partial class Module1 {
     }
 
     internal static unsafe byte[] BoExtUnlicensedExecuteBytes(sbyte* projectKey) {
-        Dorrinex.BoExt.Sdk.V1.QueryError error;
         Dorrinex.BoExt.Sdk.V1.ExecuteResponse response = new Dorrinex.BoExt.Sdk.V1.ExecuteResponse();
-        error = new Dorrinex.BoExt.Sdk.V1.QueryError();
+        Dorrinex.BoExt.Sdk.V1.QueryError error = new Dorrinex.BoExt.Sdk.V1.QueryError();
         error.Code = "PERMISSION_DENIED";
         error.Message = BoExtUnlicensedMessage(projectKey);
         response.Error = error;
@@ -531,6 +521,6 @@ internal partial class Module1 {
     }
 
     internal static unsafe void BoExtFree(byte* p) {
-        free((void*)p);
+        free(p);
     }
 }
