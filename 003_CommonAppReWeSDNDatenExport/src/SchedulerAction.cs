@@ -58,10 +58,10 @@ namespace Common.App.ReWe.SDNDatenExport
             {
                 bool isKanzleiMandant = false;
                 {
-                    string valVal;
+                    string kanzleimandantValue;
                     // A value that is missing or not "true"/"false" leaves isKanzleiMandant false.
-                    if (GetValueFromExportDS("Kanzleimandant=", out valVal))
-                        Boolean.TryParse(valVal, out isKanzleiMandant);
+                    if (GetValueFromExportDS("Kanzleimandant=", out kanzleimandantValue))
+                        Boolean.TryParse(kanzleimandantValue, out isKanzleiMandant);
                 }
                 IMandant srcMandant = library.GetMandant(GetMandantNr(), isKanzleiMandant);
 
@@ -457,19 +457,19 @@ namespace Common.App.ReWe.SDNDatenExport
                                                 bisDate);
                                             description.ContentDate = bisDate;
 
-                                            var skipUplad = IsExport("skipUpload");
-                                            if (skipUplad)
+                                            var skipUpload = IsExport("skipUpload");
+                                            if (skipUpload)
                                             {
                                                 LogWarning("Finanzreport: Ausgabe erfolgte; Upload in Finanzreport wurde übersprungen; Synchronisierungsstati wurden gesetzt.");
                                             }
 
-                                            if (skipUplad || UploadFile(zipFile, description))
+                                            if (skipUpload || UploadFile(zipFile, description))
                                             {
                                                 // Only a real upload counts as delivered; skipUpload
                                                 // still continues below and writes sync states. This
                                                 // is why a skipped run never triggers the
                                                 // initialization upload.
-                                                deliveryCompleted = skipUplad == false;
+                                                deliveryCompleted = skipUpload == false;
                                                 // update action journal for this sync
                                                 if (isCarOnboarding == false && this.IsSyncForCarOnly(forcedCompleteCopy) == false)
                                                 {
@@ -851,7 +851,7 @@ namespace Common.App.ReWe.SDNDatenExport
                 bool isLockedForSynchronizationByMe;
                 if (AccountingTools.IsLockSuccessfulOrNotNecessary(actionJournalManager, actionJournalLockMode, out isLockedForSynchronizationByMe))
                 {
-                    string onSucessCopyAttachmentsFilesPath = string.Empty;
+                    string onSuccessCopyAttachmentsFilesPath = string.Empty;
                     try
                     {
                         // The timestamp is taken before the content is built. It is handed to
@@ -860,7 +860,7 @@ namespace Common.App.ReWe.SDNDatenExport
 
                         MsgContentBuilder msgContentBuilder = new MsgContentBuilder(boLibrary, srcMandant, actionJournalManager, reweSchedulerSetting);
                         ArrayList createdFiles = msgContentBuilder.CreateStandardContentFiles();
-                        onSucessCopyAttachmentsFilesPath = msgContentBuilder.GetBelegUploadDir();
+                        onSuccessCopyAttachmentsFilesPath = msgContentBuilder.GetBelegUploadDir();
 
                         if (msgContentBuilder.WasContentCreatedSuccessfully())
                         {
@@ -918,9 +918,9 @@ namespace Common.App.ReWe.SDNDatenExport
                     }
 
                     // Runs after the lock is released and also after a failed or aborted export.
-                    // onSucessCopyAttachmentsFilesPath stays empty if MsgContentBuilder threw
+                    // onSuccessCopyAttachmentsFilesPath stays empty if MsgContentBuilder threw
                     // before GetBelegUploadDir was reached.
-                    SmartBoxTool.RenameQueueWatcherAccountingBelegFilesToEnableTheirUpload(reweSchedulerSetting, onSucessCopyAttachmentsFilesPath);
+                    SmartBoxTool.RenameQueueWatcherAccountingBelegFilesToEnableTheirUpload(reweSchedulerSetting, onSuccessCopyAttachmentsFilesPath);
                     SmartBoxTool.CheckQueueWatcherConfiguration(boLibrary, reweSchedulerSetting);
                 }
                 else
@@ -1173,12 +1173,12 @@ namespace Common.App.ReWe.SDNDatenExport
                     // xml anhängen
                     description.userDataXml = GetUserDataXmlAsString();
 
-                    var skipUplad = IsExport("skipUpload");
-                    if (skipUplad)
+                    var skipUpload = IsExport("skipUpload");
+                    if (skipUpload)
                     {
                         LogWarning("Message zu DORRINEX Direkt Belegmanagement/Belegarchiv: Ausgabe erfolgte; Upload wurde übersprungen.");
                     }
-                    if (skipUplad || UploadFile(zipFile, description))
+                    if (skipUpload || UploadFile(zipFile, description))
                     {
                         deliveryCompleted = true;
                     }
@@ -1436,8 +1436,8 @@ namespace Common.App.ReWe.SDNDatenExport
             // The key includes "=" so that the prefix match in GetValueFromExportDS does not hit
             // other entries that start with "CarOnboardingVon". DateTime.MinValue is also
             // rejected, because that is what TryParse leaves behind on failure.
-            if (!this.GetValueFromExportDS("CarOnboardingVon=", out string barCutOff)
-                || !DateTime.TryParse(barCutOff, out vonDate)
+            if (!this.GetValueFromExportDS("CarOnboardingVon=", out string carOnboardingVon)
+                || !DateTime.TryParse(carOnboardingVon, out vonDate)
                 || vonDate == DateTime.MinValue)
             {
                 this.LogError("Der Zeitraum für das CAR-Onboarding fehlt oder ist ungültig.");
