@@ -237,12 +237,12 @@ public sealed class ProviderHost
                 $"Vorhanden: {bekannt}.");
         }
 
-        IMessage mesage;
+        IMessage message;
         try
         {
             // A type mismatch and an unreadable payload both end as INVALID_ARGUMENT, before any
             // provider code runs.
-            mesage = Unpack(request.Request, operation);
+            message = Unpack(request.Request, operation);
         }
         catch (Exception ex)
         {
@@ -254,8 +254,8 @@ public sealed class ProviderHost
             // A missing context is replaced by an empty QueryContext, so context-taking methods
             // never receive null.
             var arguments = operation.WantsContext
-                ? new object[] { mesage, request.Context ?? new V1.QueryContext() }
-                : new object[] { mesage };
+                ? new object[] { message, request.Context ?? new V1.QueryContext() }
+                : new object[] { message };
 
             // Invoke wraps exceptions thrown by the method in TargetInvocationException. The catch
             // below unwraps it so QueryException codes are kept.
