@@ -41,7 +41,7 @@ namespace Common.Business.ReWe.PeriodPlaybookApi
             PeriodPlaybookDomain domain,
             string frage,
             List<Column> columns,
-            List<Common.Business.ReWe.PeriodPlaybookApi.Contracts.Row> rows)
+            List<Row> rows)
         {
             if (string.IsNullOrWhiteSpace(frage))
             {
